@@ -1,0 +1,18 @@
+namespace Brimerel.TNG.Glutamate
+{
+
+using global::System;
+
+public enum ActivationType : sbyte
+{
+  /// <summary>
+  /// The numbers go on the wire, so add new members at the end instead of renumbering.
+  /// </summary>
+  HCD = 0,
+  CID = 1,
+  ETD = 2,
+  UVPD = 3,
+};
+
+
+}

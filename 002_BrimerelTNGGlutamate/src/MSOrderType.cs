@@ -1,0 +1,19 @@
+namespace Brimerel.TNG.Glutamate
+{
+
+using global::System;
+
+public enum MSOrderType : sbyte
+{
+  /// <summary>
+  /// Any takes 0, and the MS orders match their number.
+  /// </summary>
+  Any = 0,
+  MS = 1,
+  MS2 = 2,
+  MS3 = 3,
+  MS4 = 4,
+};
+
+
+}
