@@ -3,7 +3,7 @@ namespace Brimerel.TNG.Glutamate
 
 using global::System;
 using global::System.Collections.Generic;
-using global::FlatBuffers;
+using global::Google.FlatBuffers;
 
 /// <summary>
 /// Table with a single field carrying the instrument's cycle time.
@@ -14,7 +14,7 @@ public struct FBAlignmentInstParams : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static FBAlignmentInstParams GetRootAsFBAlignmentInstParams(ByteBuffer _bb) { return GetRootAsFBAlignmentInstParams(_bb, new FBAlignmentInstParams()); }
   public static FBAlignmentInstParams GetRootAsFBAlignmentInstParams(ByteBuffer _bb, FBAlignmentInstParams obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public FBAlignmentInstParams __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   // The cycle time the mass spectrometer was running at
@@ -25,18 +25,18 @@ public struct FBAlignmentInstParams : IFlatbufferObject
   /// </summary>
   public static Offset<FBAlignmentInstParams> CreateFBAlignmentInstParams(FlatBufferBuilder builder,
       float cycle_time_sec = 0.0f) {
-    builder.StartObject(1);
+    builder.StartTable(1);
     FBAlignmentInstParams.AddCycleTimeSec(builder, cycle_time_sec);
     return FBAlignmentInstParams.EndFBAlignmentInstParams(builder);
   }
 
-  public static void StartFBAlignmentInstParams(FlatBufferBuilder builder) { builder.StartObject(1); }
+  public static void StartFBAlignmentInstParams(FlatBufferBuilder builder) { builder.StartTable(1); }
   /// <summary>
   /// A cycle time of 0 is not stored and reads back as 0, so readers cannot tell 0 from unset.
   /// </summary>
   public static void AddCycleTimeSec(FlatBufferBuilder builder, float cycleTimeSec) { builder.AddFloat(0, cycleTimeSec, 0.0); }
   public static Offset<FBAlignmentInstParams> EndFBAlignmentInstParams(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<FBAlignmentInstParams>(o);
   }
 };

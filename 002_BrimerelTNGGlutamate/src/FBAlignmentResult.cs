@@ -3,7 +3,7 @@ namespace Brimerel.TNG.Glutamate
 
 using global::System;
 using global::System.Collections.Generic;
-using global::FlatBuffers;
+using global::Google.FlatBuffers;
 
 /// <summary>
 /// Result of one alignment search for a single scan, readable as its own root table.
@@ -14,7 +14,7 @@ public struct FBAlignmentResult : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static FBAlignmentResult GetRootAsFBAlignmentResult(ByteBuffer _bb) { return GetRootAsFBAlignmentResult(_bb, new FBAlignmentResult()); }
   public static FBAlignmentResult GetRootAsFBAlignmentResult(ByteBuffer _bb, FBAlignmentResult obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public FBAlignmentResult __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   // The scan to which the results apply
@@ -36,7 +36,7 @@ public struct FBAlignmentResult : IFlatbufferObject
       float search_time_ms = 0.0f,
       float shift_left_edge_sec = 0.0f,
       float shift_right_edge_sec = 0.0f) {
-    builder.StartObject(4);
+    builder.StartTable(4);
     FBAlignmentResult.AddShiftRightEdgeSec(builder, shift_right_edge_sec);
     FBAlignmentResult.AddShiftLeftEdgeSec(builder, shift_left_edge_sec);
     FBAlignmentResult.AddSearchTimeMs(builder, search_time_ms);
@@ -44,7 +44,7 @@ public struct FBAlignmentResult : IFlatbufferObject
     return FBAlignmentResult.EndFBAlignmentResult(builder);
   }
 
-  public static void StartFBAlignmentResult(FlatBufferBuilder builder) { builder.StartObject(4); }
+  public static void StartFBAlignmentResult(FlatBufferBuilder builder) { builder.StartTable(4); }
   /// <summary>
   /// A scan number of 0 equals the default and is not stored. It reads back as 0 either way.
   /// </summary>
@@ -53,7 +53,7 @@ public struct FBAlignmentResult : IFlatbufferObject
   public static void AddShiftLeftEdgeSec(FlatBufferBuilder builder, float shiftLeftEdgeSec) { builder.AddFloat(2, shiftLeftEdgeSec, 0.0); }
   public static void AddShiftRightEdgeSec(FlatBufferBuilder builder, float shiftRightEdgeSec) { builder.AddFloat(3, shiftRightEdgeSec, 0.0); }
   public static Offset<FBAlignmentResult> EndFBAlignmentResult(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<FBAlignmentResult>(o);
   }
 };

@@ -3,7 +3,7 @@ namespace Brimerel.TNG.Glutamate
 
 using global::System;
 using global::System.Collections.Generic;
-using global::FlatBuffers;
+using global::Google.FlatBuffers;
 
 // Fragmentation scan parameters of an MS2 or an MS3 scan
 public struct FBAlignmentScanDefinition : IFlatbufferObject
@@ -12,7 +12,7 @@ public struct FBAlignmentScanDefinition : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static FBAlignmentScanDefinition GetRootAsFBAlignmentScanDefinition(ByteBuffer _bb) { return GetRootAsFBAlignmentScanDefinition(_bb, new FBAlignmentScanDefinition()); }
   public static FBAlignmentScanDefinition GetRootAsFBAlignmentScanDefinition(ByteBuffer _bb, FBAlignmentScanDefinition obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public FBAlignmentScanDefinition __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   // Applicable MSn scans, MS, MS2, MS3, Any
@@ -57,7 +57,7 @@ public struct FBAlignmentScanDefinition : IFlatbufferObject
       float faims_cv = 0.0f) {
     // Four-byte floats and the string offset go first and the one-byte enums last, grouping fields
     // by size to limit padding. The scan filter string must be built before this call.
-    builder.StartObject(11);
+    builder.StartTable(11);
     FBAlignmentScanDefinition.AddFaimsCv(builder, faims_cv);
     FBAlignmentScanDefinition.AddScanFilter(builder, scan_filterOffset);
     FBAlignmentScanDefinition.AddLastMass(builder, last_mass);
@@ -72,7 +72,7 @@ public struct FBAlignmentScanDefinition : IFlatbufferObject
     return FBAlignmentScanDefinition.EndFBAlignmentScanDefinition(builder);
   }
 
-  public static void StartFBAlignmentScanDefinition(FlatBufferBuilder builder) { builder.StartObject(11); }
+  public static void StartFBAlignmentScanDefinition(FlatBufferBuilder builder) { builder.StartTable(11); }
   /// <summary>
   /// Slots 0 to 10 map to the getters' vtable offsets 4 to 24 (4 + 2 × slot), and must stay in step
   /// with them.
@@ -95,7 +95,7 @@ public struct FBAlignmentScanDefinition : IFlatbufferObject
   public static void AddScanFilter(FlatBufferBuilder builder, StringOffset scanFilterOffset) { builder.AddOffset(9, scanFilterOffset.Value, 0); }
   public static void AddFaimsCv(FlatBufferBuilder builder, float faimsCv) { builder.AddFloat(10, faimsCv, 0.0); }
   public static Offset<FBAlignmentScanDefinition> EndFBAlignmentScanDefinition(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<FBAlignmentScanDefinition>(o);
   }
 };

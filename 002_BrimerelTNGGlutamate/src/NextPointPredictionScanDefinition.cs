@@ -3,7 +3,7 @@ namespace Brimerel.TNG.Glutamate
 
 using global::System;
 using global::System.Collections.Generic;
-using global::FlatBuffers;
+using global::Google.FlatBuffers;
 
 // Scan filter parameters of a predicted future MS2 or MS3 scan
 public struct NextPointPredictionScanDefinition : IFlatbufferObject
@@ -16,7 +16,7 @@ public struct NextPointPredictionScanDefinition : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static NextPointPredictionScanDefinition GetRootAsNextPointPredictionScanDefinition(ByteBuffer _bb) { return GetRootAsNextPointPredictionScanDefinition(_bb, new NextPointPredictionScanDefinition()); }
   public static NextPointPredictionScanDefinition GetRootAsNextPointPredictionScanDefinition(ByteBuffer _bb, NextPointPredictionScanDefinition obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public NextPointPredictionScanDefinition __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   /// <summary>
@@ -50,7 +50,7 @@ public struct NextPointPredictionScanDefinition : IFlatbufferObject
       float last_mass = 0.0f) {
     // Four-byte floats are added before the one-byte enums to limit padding. The order does not
     // affect reading.
-    builder.StartObject(9);
+    builder.StartTable(9);
     NextPointPredictionScanDefinition.AddLastMass(builder, last_mass);
     NextPointPredictionScanDefinition.AddFirstMass(builder, first_mass);
     NextPointPredictionScanDefinition.AddIsolationWidth(builder, isolation_width);
@@ -67,7 +67,7 @@ public struct NextPointPredictionScanDefinition : IFlatbufferObject
   /// Nine slots. Each Add's slot gives its vtable offset as 4 + 2 × slot, for example LastMass in
   /// slot 8 is read at __offset(20).
   /// </summary>
-  public static void StartNextPointPredictionScanDefinition(FlatBufferBuilder builder) { builder.StartObject(9); }
+  public static void StartNextPointPredictionScanDefinition(FlatBufferBuilder builder) { builder.StartTable(9); }
   public static void AddMsOrder(FlatBufferBuilder builder, MSOrderType msOrder) { builder.AddSbyte(0, (sbyte)msOrder, 0); }
   public static void AddAnalyzer(FlatBufferBuilder builder, MZAnalyzer analyzer) { builder.AddSbyte(1, (sbyte)analyzer, 0); }
   public static void AddActivationType(FlatBufferBuilder builder, ActivationType activationType) { builder.AddSbyte(2, (sbyte)activationType, 0); }
@@ -82,7 +82,7 @@ public struct NextPointPredictionScanDefinition : IFlatbufferObject
   public static void AddLastMass(FlatBufferBuilder builder, float lastMass) { builder.AddFloat(8, lastMass, 0.0); }
   public static Offset<NextPointPredictionScanDefinition> EndNextPointPredictionScanDefinition(FlatBufferBuilder builder) {
     // The returned offset is only meaningful inside this builder.
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<NextPointPredictionScanDefinition>(o);
   }
 };

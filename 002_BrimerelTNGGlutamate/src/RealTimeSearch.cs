@@ -3,7 +3,7 @@ namespace Brimerel.TNG.Glutamate
 
 using global::System;
 using global::System.Collections.Generic;
-using global::FlatBuffers;
+using global::Google.FlatBuffers;
 
 public struct RealTimeSearch : IFlatbufferObject
 {
@@ -15,7 +15,7 @@ public struct RealTimeSearch : IFlatbufferObject
   /// position. A size-prefixed buffer must be advanced past its 4-byte length first.
   /// </summary>
   public static RealTimeSearch GetRootAsRealTimeSearch(ByteBuffer _bb, RealTimeSearch obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public RealTimeSearch __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   /// <summary>
@@ -34,13 +34,13 @@ public struct RealTimeSearch : IFlatbufferObject
       int messageOffset = 0) {
     // The 4-byte offset is added before the 1-byte type to limit padding. Each field's slot index
     // fixes where readers find it, so this order does not change what is read back.
-    builder.StartObject(2);
+    builder.StartTable(2);
     RealTimeSearch.AddMessage(builder, messageOffset);
     RealTimeSearch.AddMessageType(builder, message_type);
     return RealTimeSearch.EndRealTimeSearch(builder);
   }
 
-  public static void StartRealTimeSearch(FlatBufferBuilder builder) { builder.StartObject(2); }
+  public static void StartRealTimeSearch(FlatBufferBuilder builder) { builder.StartTable(2); }
   /// <summary>
   /// A value of 0 (NONE) equals the default and is not stored, but readers still get NONE.
   /// </summary>
@@ -50,7 +50,7 @@ public struct RealTimeSearch : IFlatbufferObject
   /// </summary>
   public static void AddMessage(FlatBufferBuilder builder, int messageOffset) { builder.AddOffset(1, messageOffset, 0); }
   public static Offset<RealTimeSearch> EndRealTimeSearch(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<RealTimeSearch>(o);
   }
   public static void FinishRealTimeSearchBuffer(FlatBufferBuilder builder, Offset<RealTimeSearch> offset) { builder.Finish(offset.Value); }

@@ -3,7 +3,7 @@ namespace Brimerel.TNG.Glutamate
 
 using global::System;
 using global::System.Collections.Generic;
-using global::FlatBuffers;
+using global::Google.FlatBuffers;
 
 /// Configuration interface for the search engine that allows users to
 /// set several parameters
@@ -21,7 +21,7 @@ public struct SearchEngineConfiguration : IFlatbufferObject
   /// position. The buffer must be positioned at the start of the message.
   /// </summary>
   public static SearchEngineConfiguration GetRootAsSearchEngineConfiguration(ByteBuffer _bb, SearchEngineConfiguration obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public SearchEngineConfiguration __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   /// the ion series used by the search tool; choices are a, b, c, x, y and z
@@ -87,7 +87,7 @@ public struct SearchEngineConfiguration : IFlatbufferObject
     // then the two-byte duration, then the one-byte flags, charges and types. The order does not
     // affect reading. The path string and ion vector must be finished before this call, because no
     // other object may be open while a table is built.
-    builder.StartObject(12);
+    builder.StartTable(12);
     SearchEngineConfiguration.AddRtlsRetentionTimeTolerance(builder, rtls_retention_time_tolerance);
     SearchEngineConfiguration.AddDatabasePath(builder, databasePathOffset);
     SearchEngineConfiguration.AddFragmentToleranceValue(builder, fragment_tolerance_value);
@@ -108,7 +108,7 @@ public struct SearchEngineConfiguration : IFlatbufferObject
   /// number gives the getter's vtable offset as 4 + 2 × slot. For example, slot 11 (retention time
   /// tolerance) is read at __offset(26).
   /// </summary>
-  public static void StartSearchEngineConfiguration(FlatBufferBuilder builder) { builder.StartObject(12); }
+  public static void StartSearchEngineConfiguration(FlatBufferBuilder builder) { builder.StartTable(12); }
   /// <summary>
   /// An offset of 0 is the default, so default(VectorOffset) leaves the field out and
   /// IonSeriesUsedLength reads 0.
@@ -148,7 +148,7 @@ public struct SearchEngineConfiguration : IFlatbufferObject
   public static void AddRtlsRetentionTimeTolerance(FlatBufferBuilder builder, float rtlsRetentionTimeTolerance) { builder.AddFloat(11, rtlsRetentionTimeTolerance, 0.0); }
   public static Offset<SearchEngineConfiguration> EndSearchEngineConfiguration(FlatBufferBuilder builder) {
     // EndObject writes the vtable. The returned offset is only meaningful inside this builder.
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<SearchEngineConfiguration>(o);
   }
 };

@@ -3,7 +3,7 @@ namespace Brimerel.TNG.Glutamate
 
 using global::System;
 using global::System.Collections.Generic;
-using global::FlatBuffers;
+using global::Google.FlatBuffers;
 
 public struct Status : IFlatbufferObject
 {
@@ -11,7 +11,7 @@ public struct Status : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Status GetRootAsStatus(ByteBuffer _bb) { return GetRootAsStatus(_bb, new Status()); }
   public static Status GetRootAsStatus(ByteBuffer _bb, Status obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Status __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public StatusEnum State { get { int o = __p.__offset(4); return o != 0 ? (StatusEnum)__p.bb.GetSbyte(o + __p.bb_pos) : StatusEnum.Unknown; } }
@@ -28,19 +28,19 @@ public struct Status : IFlatbufferObject
       StatusEnum State = StatusEnum.Unknown,
       StringOffset MsgOffset = default(StringOffset),
       uint filter_index = 0) {
-    builder.StartObject(3);
+    builder.StartTable(3);
     Status.AddFilterIndex(builder, filter_index);
     Status.AddMsg(builder, MsgOffset);
     Status.AddState(builder, State);
     return Status.EndStatus(builder);
   }
 
-  public static void StartStatus(FlatBufferBuilder builder) { builder.StartObject(3); }
+  public static void StartStatus(FlatBufferBuilder builder) { builder.StartTable(3); }
   public static void AddState(FlatBufferBuilder builder, StatusEnum State) { builder.AddSbyte(0, (sbyte)State, 0); }
   public static void AddMsg(FlatBufferBuilder builder, StringOffset MsgOffset) { builder.AddOffset(1, MsgOffset.Value, 0); }
   public static void AddFilterIndex(FlatBufferBuilder builder, uint filterIndex) { builder.AddUint(2, filterIndex, 0); }
   public static Offset<Status> EndStatus(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<Status>(o);
   }
 }
