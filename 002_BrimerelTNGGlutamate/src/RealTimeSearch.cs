@@ -27,7 +27,7 @@ public struct RealTimeSearch : IFlatbufferObject
   /// Nothing checks that TTable matches MessageType, so callers must pick the table from
   /// MessageType. Returns null when no message was written.
   /// </summary>
-  public TTable? Message<TTable>() where TTable : struct, IFlatbufferObject { int o = __p.__offset(6); return o != 0 ? (TTable?)__p.__union<TTable>(o) : null; }
+  public TTable? Message<TTable>() where TTable : struct, IFlatbufferObject { int o = __p.__offset(6); return o != 0 ? (TTable?)__p.__union<TTable>(o + __p.bb_pos) : null; }
 
   public static Offset<RealTimeSearch> CreateRealTimeSearch(FlatBufferBuilder builder,
       MsgTypes message_type = MsgTypes.NONE,

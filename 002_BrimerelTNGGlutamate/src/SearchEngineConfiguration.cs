@@ -31,7 +31,7 @@ public struct SearchEngineConfiguration : IFlatbufferObject
   /// </summary>
   public int IonSeriesUsedLength { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
   public ArraySegment<byte>? GetIonSeriesUsedBytes() { return __p.__vector_as_arraysegment(4); }
-  public PeptideFragmentType[] GetIonSeriesUsedArray() { return __p.__vector_as_array<PeptideFragmentType>(4); }
+  public PeptideFragmentType[] GetIonSeriesUsedArray() { sbyte[] a = __p.__vector_as_array<sbyte>(4); return a == null ? null : Array.ConvertAll(a, e => (PeptideFragmentType)e); }
   /// tolerance type of the precursor peaks, choices are Dalton, Mass Unit or
   /// part per million (ppm)
   public MassToleranceType PrecursorToleranceType { get { int o = __p.__offset(6); return o != 0 ? (MassToleranceType)__p.bb.GetSbyte(o + __p.bb_pos) : MassToleranceType.PPM; } }
@@ -123,7 +123,7 @@ public struct SearchEngineConfiguration : IFlatbufferObject
   /// Copies the whole array as one block, one byte per element, the same layout as the loop
   /// version.
   /// </summary>
-  public static VectorOffset CreateIonSeriesUsedVectorBlock(FlatBufferBuilder builder, PeptideFragmentType[] data) { builder.StartVector(1, data.Length, 1); builder.Add(data); return builder.EndVector(); }
+  public static VectorOffset CreateIonSeriesUsedVectorBlock(FlatBufferBuilder builder, PeptideFragmentType[] data) { builder.StartVector(1, data.Length, 1); builder.Add(Array.ConvertAll(data, e => (sbyte)e)); return builder.EndVector(); }
   /// <summary>
   /// Follow with exactly numElems sbytes, added last element first, then end the vector.
   /// </summary>
