@@ -78,8 +78,8 @@ public class GlutamateMessageTests
 		RealTimeSearch.FinishSizePrefixedRealTimeSearchBuffer(builder, RealTimeSearch.CreateRealTimeSearch(builder, MsgTypes.Status, status.Value));
 
 		var buffer = new ByteBuffer(builder.SizedByteArray());
-		Assert.Equal(buffer.Length - 4, buffer.GetInt(0));
-		buffer.Position = 4;
+		Assert.Equal(buffer.Length - FlatBufferConstants.SizePrefixLength, buffer.GetInt(0));
+		buffer.Position = FlatBufferConstants.SizePrefixLength;
 		var envelope = RealTimeSearch.GetRootAsRealTimeSearch(buffer);
 
 		Assert.Equal(MsgTypes.Status, envelope.MessageType);

@@ -21,7 +21,7 @@ public struct FBAlignmentInstParams : IFlatbufferObject
   public float CycleTimeSec { get { int o = __p.__offset(4); return o != 0 ? __p.bb.GetFloat(o + __p.bb_pos) : (float)0.0f; } }
 
   /// <summary>
-  /// One slot, so StartObject takes 1, and the cycle time sits at vtable offset 4 (slot 0).
+  /// One slot, so StartTable takes 1, and the cycle time sits at vtable offset 4 (slot 0).
   /// </summary>
   public static Offset<FBAlignmentInstParams> CreateFBAlignmentInstParams(FlatBufferBuilder builder,
       float cycle_time_sec = 0.0f) {

@@ -147,7 +147,7 @@ public struct SearchEngineConfiguration : IFlatbufferObject
   public static void AddRtlsSmallMoleculeAppMode(FlatBufferBuilder builder, bool rtlsSmallMoleculeAppMode) { builder.AddBool(10, rtlsSmallMoleculeAppMode, false); }
   public static void AddRtlsRetentionTimeTolerance(FlatBufferBuilder builder, float rtlsRetentionTimeTolerance) { builder.AddFloat(11, rtlsRetentionTimeTolerance, 0.0); }
   public static Offset<SearchEngineConfiguration> EndSearchEngineConfiguration(FlatBufferBuilder builder) {
-    // EndObject writes the vtable. The returned offset is only meaningful inside this builder.
+    // EndTable writes the vtable. The returned offset is only meaningful inside this builder.
     int o = builder.EndTable();
     return new Offset<SearchEngineConfiguration>(o);
   }
