@@ -3,11 +3,11 @@ namespace Brimerel.TNG.Glutamate
 
 using global::System;
 
+/// <summary>
+/// The numbers are part of the wire format.
+/// </summary>
 public enum IsolationMode : sbyte
 {
-  /// <summary>
-  /// The numbers are part of the wire format.
-  /// </summary>
   Quad = 0,
   IonTrap = 1,
 };

@@ -3,11 +3,11 @@ namespace Brimerel.TNG.Glutamate
 
 using global::System;
 
+/// <summary>
+/// Any takes 0, and the MS orders match their number.
+/// </summary>
 public enum MSOrderType : sbyte
 {
-  /// <summary>
-  /// Any takes 0, and the MS orders match their number.
-  /// </summary>
   Any = 0,
   MS = 1,
   MS2 = 2,

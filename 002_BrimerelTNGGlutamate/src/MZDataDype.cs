@@ -3,11 +3,11 @@ namespace Brimerel.TNG.Glutamate
 
 using global::System;
 
+/// <summary>
+/// The numbers are part of the wire format.
+/// </summary>
 public enum MZDataDype : sbyte
 {
-  /// <summary>
-  /// The numbers are part of the wire format.
-  /// </summary>
   Centroid = 0,
   Profile = 1,
 };

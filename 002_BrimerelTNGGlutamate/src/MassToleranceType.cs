@@ -3,11 +3,11 @@ namespace Brimerel.TNG.Glutamate
 
 using global::System;
 
+/// <summary>
+/// The numbers are part of the wire format.
+/// </summary>
 public enum MassToleranceType : sbyte
 {
-  /// <summary>
-  /// The numbers are part of the wire format.
-  /// </summary>
   PPM = 0,
   Mz = 1,
 };

@@ -3,12 +3,12 @@ namespace Brimerel.TNG.Glutamate
 
 using global::System;
 
+/// <summary>
+/// This enum is byte-backed. NONE is what RealTimeSearch.MessageType reads when the type is
+/// absent, and each other value names the table to pass to Message&lt;TTable&gt;.
+/// </summary>
 public enum MsgTypes : byte
 {
-  /// <summary>
-  /// This enum is byte-backed. NONE is what RealTimeSearch.MessageType reads when the type is
-  /// absent, and each other value names the table to pass to Message&lt;TTable&gt;.
-  /// </summary>
   NONE = 0,
   SearchResults = 1,
   MSScan = 2,

@@ -3,11 +3,11 @@ namespace Brimerel.TNG.Glutamate
 
 using global::System;
 
+/// <summary>
+/// The numbers are part of the wire format.
+/// </summary>
 public enum Polarity : sbyte
 {
-  /// <summary>
-  /// The numbers are part of the wire format.
-  /// </summary>
   Positive = 0,
   Negative = 1,
 };

@@ -3,11 +3,11 @@ namespace Brimerel.TNG.Glutamate
 
 using global::System;
 
+/// <summary>
+/// The numbers are part of the wire format.
+/// </summary>
 public enum ScoreDirection : sbyte
 {
-  /// <summary>
-  /// The numbers are part of the wire format.
-  /// </summary>
   LessThan = 0,
   AtLeast = 1,
 };

@@ -3,11 +3,11 @@ namespace Brimerel.TNG.Glutamate
 
 using global::System;
 
+/// <summary>
+/// Append new scores at the end, since the numbers go on the wire.
+/// </summary>
 public enum ScoreType : sbyte
 {
-  /// <summary>
-  /// Append new scores at the end, since the numbers go on the wire.
-  /// </summary>
   Xcorr = 0,
   dCn = 1,
   PrecursorPPM = 2,
