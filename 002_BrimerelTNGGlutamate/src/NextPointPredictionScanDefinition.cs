@@ -6,12 +6,12 @@ using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 
 // Scan filter parameters of a predicted future MS2 or MS3 scan
+/// <summary>
+/// Same slots 0 to 8 and reader defaults as FBAlignmentScanDefinition, without the scan filter
+/// and FAIMS CV fields.
+/// </summary>
 public struct NextPointPredictionScanDefinition : IFlatbufferObject
 {
-  /// <summary>
-  /// Same slots 0 to 8 and reader defaults as FBAlignmentScanDefinition, without the scan filter
-  /// and FAIMS CV fields.
-  /// </summary>
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static NextPointPredictionScanDefinition GetRootAsNextPointPredictionScanDefinition(ByteBuffer _bb) { return GetRootAsNextPointPredictionScanDefinition(_bb, new NextPointPredictionScanDefinition()); }
